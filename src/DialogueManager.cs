@@ -167,12 +167,21 @@ public class DialogueManager : MonoBehaviour
             }
         }
 
+        if (diaSetChoices.HasTimeLimit) ExpireChoices(diaSetChoices.TimeLimit, choiceTcs).Forget();
+
         // ── ここで UniTask が完了するまで監視 ──────────────────
         int retVal = await choiceTcs.Task;
         // Every bubble is cleared once a choice is made, including bubbles from other lines.
         ClearAllDialoguesInternal();
         return retVal;
 
+    }
+
+    /// <summary>Ends the choice with -1 once the time limit runs out, unless a click came first.</summary>
+    async UniTask ExpireChoices(float seconds, UniTaskCompletionSource<int> choiceTcs)
+    {
+        await UniTask.WaitForSeconds(seconds);
+        choiceTcs.TrySetResult(-1);
     }
 
     /// <summary>

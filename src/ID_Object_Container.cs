@@ -15,8 +15,16 @@ public class ID_Object_Container : ScriptableObject
         OrganizeDatas();
     }
 
+    /// <summary>
+    /// Moves each dropped object into datas under its own name as ID.
+    /// </summary>
     private void Convert2IDObjects()
     {
+        foreach (var obj in objects)
+        {
+            if (obj != null) datas.Add(new ID_Object(obj.name, obj));
+        }
+        objects.Clear();
     }
 
     [Header("ここにAnimationControllerをドロップ")]

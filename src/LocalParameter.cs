@@ -65,6 +65,8 @@ public class LocalParameter : MonoBehaviour
     }
     void LogCheck(LocalParameterTypes type)
     {
+        int value = type == LocalParameterTypes.CheckPointIndex ? localParameterData.CheckPointIndex : GetParamterValue(type);
+        LogManager.Instance?.InstantiateLog($"{type} : {value}");
     }
     #region パラメータ関数
     public void InitializeParamtereData()
@@ -104,7 +106,7 @@ public class LocalParameter : MonoBehaviour
                 localParameterData.Impression = result;
                 // Reports the actual change after clamping, e.g. impression 95 plus 10 clamps to
                 // 100 and reports +5.
-                if (checkLog) onImpressionChanged?.Invoke(result - temp);
+                if (checkLog) onImpressionChanged?.Invoke(localParameterData.Impression - temp);
                 break;
             case LocalParameterTypes.GoalImpression:
                 localParameterData.GoalImpression = Result(modTypes, localParameterData.GoalImpression, value);

@@ -39,8 +39,8 @@ public enum CreateKamiMode
 
 public enum DisplayType
 {
-    Click,
-    Timer,
+    WaitForKey,
+    DelayOnly,
     Skip
 }
 

@@ -3,7 +3,6 @@ using System;
 using System.Collections.Generic;
 using Cysharp.Threading.Tasks;
 using UnityEngine.UI;
-using UnityEngine.Audio;
 
 [Serializable]
 public class VolumeData

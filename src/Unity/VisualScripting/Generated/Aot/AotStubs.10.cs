@@ -10,7 +10,7 @@ namespace Unity.VisualScripting.Generated.Aot
     /// then have no compiled code to reach when they call these operators.
     /// </summary>
     [Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
         /// <summary>
         /// Each stub is named after a type and an operator. What the build needs is the call shape:

@@ -6,11 +6,8 @@ namespace Unity.VisualScripting.Generated.Aot
 	using global::System.Collections.Generic;
 	using global::System.Reflection;
 
-	using global::Unity.Profiling;
 	using global::Unity.VisualScripting;
-	using global::Unity.VisualScripting.FullSerializer;
 	using global::UnityEngine;
-	using global::UnityEngine.Profiling;
 	using global::UnityEngine.Scripting;
 	using global::UnityEngine.SceneManagement;
 	using global::UnityEngine.Events;

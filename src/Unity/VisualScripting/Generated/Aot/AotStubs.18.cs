@@ -1,7 +1,6 @@
 using UnityEngine;
 using Unity.VisualScripting;
 using System;
-using Unity.VisualScripting.FullSerializer;
 
 namespace Unity.VisualScripting.Generated.Aot
 {

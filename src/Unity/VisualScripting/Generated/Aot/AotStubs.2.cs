@@ -14,7 +14,7 @@ namespace Unity.VisualScripting.Generated.Aot
 	/// which nothing else in the shown code calls.
 	/// </summary>
 	[Preserve]
-	public class AotStubs
+	public partial class AotStubs
 	{
 		/// <summary>
 		/// Truth test for Cloth. The bool conversion is declared on UnityEngine.Object, so every

@@ -3,11 +3,6 @@ namespace Unity.VisualScripting.Generated.Aot
     using UnityEngine.Scripting;
 
     using UnityEngine;
-    using UnityEngine.Rendering;
-    using UnityEngine.Playables;
-    using UnityEngine.Rendering.VirtualTexturing;
-    using UnityEngine.Scripting.APIUpdating;
-    using UnityEngine.VFX;
     using Unity.VisualScripting;
 #pragma warning disable 109
 #pragma warning disable 168

@@ -1,7 +1,5 @@
 // Unity.VisualScripting.Generated.Aot.AotStubs
 using UnityEngine;
-using UnityEngine.Assertions;
-using UnityEngine.Scripting.APIUpdating;
 using System;
 using System.Runtime.InteropServices;
 using Object = UnityEngine.Object;

@@ -2,7 +2,6 @@ namespace Unity.VisualScripting.Generated.Aot
 {
     using System;
     using UnityEngine;
-    using UnityEngine.Animations;
     using UnityEngine.Scripting;
     using Object = UnityEngine.Object;
 

@@ -2,31 +2,11 @@ using System;
 using UnityEngine;
 using System.Reflection;
 using UnityEngine.Scripting;
-using UnityEngine.Audio;
-using UnityEngine.Playables;
 using UnityEngine.SceneManagement;
 using UnityEngine.EventSystems;
-using UnityEngine.Rendering;
-using UnityEngine.TextCore;
 using UnityEngine.InputSystem;
-using Unity.IO.LowLevel.Unsafe;
-using Unity.Mathematics;
 using Cysharp.Threading.Tasks;
-using UnityEngine.Networking.PlayerConnection;
-using Unity.VisualScripting.FullSerializer;
-using Unity.VisualScripting.FullSerializer.Internal;
-using UnityEngine.ParticleSystemJobs;
-using UnityEngine.PlayerLoop;
-using UnityEngine.TextCore.LowLevel;
 using TMPro;
-using UnityEngine.TextCore.Text;
-using Unity.Profiling;
-using UnityEngine.Rendering.RenderGraphModule;
-using UnityEngine.Scripting.APIUpdating;
-using UnityEngine.Pool;
-using Unity.Jobs.LowLevel.Unsafe;
-using UnityEngine.U2D;
-using UnityEngine.Experimental.Rendering;
 
 
 namespace Unity.VisualScripting.Generated.Aot
