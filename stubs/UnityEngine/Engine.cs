@@ -61,7 +61,7 @@ namespace UnityEngine
             UseContext();
         }
 
-        internal static IEnumerable<GameObject> LiveObjects() => objects.Where(o => !o.destroyed).ToList();
+        internal static IEnumerable<GameObject> LiveObjects() => objects.Where(o => !o.destroyed && !o.isAsset).ToList();
 
         static bool Building => buildDepth > 0;
 
