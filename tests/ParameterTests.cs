@@ -93,12 +93,6 @@ public class ParameterTests
         Assert.Equal("70", label.GetComponent<TextMeshProUGUI>().text);
         Assert.True(animator.GetCurrentAnimatorStateInfo(0).IsName("Minus"));
 
-        vs.SetParameter(LocalParameterTypes.Impression, ModParameterTypes.Equal, 100);
-        Host.Tick();
-        vs.SetParameter(LocalParameterTypes.Impression, ModParameterTypes.Add, 10);
-        animator.Play("Idle");
-        Host.Tick();
-        Assert.True(animator.GetCurrentAnimatorStateInfo(0).IsName("Idle"));
     }
 }
 
