@@ -20,8 +20,7 @@ public class DialogueTests
 
         var playing = vs.ActivateDialogue(story);
         Host.RunFor(0.2f);
-        var sounds = SoundManager.Instance.transform;
-        var names = Enumerable.Range(0, sounds.childCount).Select(i => sounds.GetChild(i).name).ToList();
+        var names = Game.Sounds();
         Assert.Contains("SE_se_door", names);
         Assert.Contains("SE_di1", names);
         Host.RunFor(2f);
@@ -36,7 +35,7 @@ public class DialogueTests
         var second = Game.Texts("root").Single();
         Assert.Equal("This one moves on by itself.", second.text);
         Assert.Equal(TextAlignmentOptions.TopLeft, second.alignment);
-        Assert.Contains(SoundManager.Instance.GetComponentsInChildrenNames(), n => n == "SE_di2");
+        Assert.Contains(Game.Sounds(), n => n == "SE_di2");
 
         Assert.True(Host.TickUntil(() => playing.Status != UniTaskStatus.Pending, 300));
         Assert.Equal(UniTaskStatus.Succeeded, playing.Status);
@@ -161,8 +160,3 @@ public class CsvImportTests
     }
 }
 
-static class SoundTestExtensions
-{
-    public static string[] GetComponentsInChildrenNames(this SoundManager manager)
-        => Enumerable.Range(0, manager.transform.childCount).Select(i => manager.transform.GetChild(i).name).ToArray();
-}

@@ -54,6 +54,13 @@ public static class Game
         return Enumerable.Range(0, t.childCount).Select(i => t.GetChild(i).GetComponent<Kami>().ID).ToArray();
     }
 
+    /// <summary>The names of the SE objects that SoundManager is playing.</summary>
+    public static string[] Sounds()
+    {
+        var t = SoundManager.Instance.transform;
+        return Enumerable.Range(0, t.childCount).Select(i => t.GetChild(i).name).ToArray();
+    }
+
     public static void Tap(KeyCode key)
     {
         Host.Press(key);

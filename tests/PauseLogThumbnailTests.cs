@@ -52,7 +52,7 @@ public class LogTests
         Assert.Equal("hi!", log.GetComponentInChildren<TextMeshProUGUI>().text);
         Host.Tick();
         Assert.True(animator.GetCurrentAnimatorStateInfo(0).IsName("Start"));
-        Assert.Contains("SE_nt1", SoundManager.Instance.GetComponentsInChildrenNames());
+        Assert.Contains("SE_nt1", Game.Sounds());
         Host.RunFor(0.9f);
         Assert.True(animator.GetCurrentAnimatorStateInfo(0).IsName("Start"));
         Host.RunFor(0.2f);

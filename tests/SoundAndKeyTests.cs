@@ -8,7 +8,8 @@ using Xunit;
 
 public class SoundTests
 {
-    static AudioSource[] Tracks() => SoundManager.Instance.GetComponents();
+    static AudioSource[] Tracks() => UnityEngine.Object.FindObjectsByType<AudioSource>(FindObjectsSortMode.None)
+        .Where(s => s.gameObject == SoundManager.Instance.gameObject).ToArray();
 
     [Fact]
     public void Bgm_FadesToANewClip_KeepsTheSameClip_AndStopsWithAFade()
@@ -83,11 +84,6 @@ public class SoundTests
     }
 }
 
-static class AudioTestExtensions
-{
-    public static AudioSource[] GetComponents(this SoundManager manager)
-        => UnityEngine.Object.FindObjectsByType<AudioSource>(FindObjectsSortMode.None).Where(s => s.gameObject == manager.gameObject).ToArray();
-}
 
 public class KeyTests
 {

@@ -60,7 +60,7 @@ public class StartAndSceneTests
         vs.ChangeScene("Town");
         Host.TickUntil(() => SceneChanger.Instance.GetCurrentSceneName() == "Town");
         Host.RunFor(2f);
-        Assert.Empty(KamishibaiManager.Instance.GetComponentsInChildren());
+        Assert.Empty(Game.Cards());
 
         new GameObject("Debugger").AddComponent<TestDebugger>();
         Game.Tap(KeyCode.P);
@@ -68,10 +68,3 @@ public class StartAndSceneTests
     }
 }
 
-static class KamishibaiTestExtensions
-{
-    public static Kami[] GetComponentsInChildren(this KamishibaiManager manager)
-        => System.Linq.Enumerable.ToArray(System.Linq.Enumerable.Where(
-            System.Linq.Enumerable.Select(System.Linq.Enumerable.Range(0, manager.transform.childCount), i => manager.transform.GetChild(i).GetComponent<Kami>()),
-            k => k != null));
-}

@@ -33,7 +33,12 @@ namespace Cysharp.Threading.Tasks
             var tcs = new TaskCompletionSource<bool>();
             if (token.IsCancellationRequested) return new UniTask(Task.FromCanceled(token));
             var registration = token.Register(() => tcs.TrySetCanceled(token));
-            Engine.AddWaiter(() => tcs.Task.IsCompleted || ready(), () => { registration.Dispose(); tcs.TrySetResult(true); });
+            bool Ready()
+            {
+                try { return tcs.Task.IsCompleted || ready(); }
+                catch (Exception e) { tcs.TrySetException(e); return true; }
+            }
+            Engine.AddWaiter(Ready, () => { registration.Dispose(); tcs.TrySetResult(true); });
             return new UniTask(tcs.Task);
         }
 

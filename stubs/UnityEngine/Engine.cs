@@ -347,10 +347,7 @@ namespace UnityEngine
             var due = waiters.Where(w => w.frame < frameCount).ToList();
             foreach (var w in due)
             {
-                bool ready;
-                try { ready = w.ready(); }
-                catch (Exception e) { waiters.Remove(w); Debug.LogException(e); continue; }
-                if (ready) { waiters.Remove(w); w.resume(); }
+                if (w.ready()) { waiters.Remove(w); w.resume(); }
             }
 
             RunPosted();
