@@ -25,8 +25,6 @@ namespace Cysharp.Threading.Tasks
 
         public UniTaskStatus Status => Statuses.Of(AsTask());
 
-        public static UniTask CompletedTask => new(Task.CompletedTask);
-
         /// <summary>Resumes once `ready` holds, checked from the frame after the call on.</summary>
         internal static UniTask Frames(Func<bool> ready, CancellationToken token)
         {
@@ -110,8 +108,6 @@ namespace Cysharp.Threading.Tasks
         readonly TaskCompletionSource<T> source = new();
         public UniTask<T> Task => new(source.Task);
         public bool TrySetResult(T result) => source.TrySetResult(result);
-        public bool TrySetCanceled(CancellationToken cancellationToken = default) => source.TrySetCanceled(cancellationToken);
-        public bool TrySetException(Exception exception) => source.TrySetException(exception);
     }
 
     public static class UniTaskExtensions
@@ -133,8 +129,6 @@ namespace Cysharp.Threading.Tasks
 
         public static UniTask<T> AttachExternalCancellation<T>(this UniTask<T> task, CancellationToken cancellationToken)
             => new(task.task.WaitAsync(cancellationToken));
-
-        public static UniTaskStatus GetStatus(this UniTask task) => task.Status;
 
         public static bool IsCompleted(this UniTaskStatus status) => status != UniTaskStatus.Pending;
 

@@ -243,8 +243,7 @@ namespace UnityEngine
     /// <summary>Unity's Random: the int overload excludes max, the float one includes it.</summary>
     public static class Random
     {
-        static System.Random generator = new();
-        public static void InitState(int seed) => generator = new System.Random(seed);
+        static readonly System.Random generator = new();
         public static int Range(int minInclusive, int maxExclusive)
             => maxExclusive <= minInclusive ? minInclusive : generator.Next(minInclusive, maxExclusive);
         public static float Range(float minInclusive, float maxInclusive)

@@ -189,7 +189,6 @@ namespace UnityEngine
     public sealed class CanvasGroup : Behaviour
     {
         [field: SerializeField] public float alpha { get; set; } = 1f;
-        public bool interactable { get; set; } = true;
         public bool blocksRaycasts { get; set; } = true;
     }
 }

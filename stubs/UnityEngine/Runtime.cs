@@ -11,7 +11,6 @@ namespace UnityEngine
         public static float time => (float)Engine.time;
         public static float deltaTime => Engine.deltaTime;
         public static float unscaledDeltaTime => Engine.deltaTime;
-        public static int frameCount => Engine.frameCount;
     }
 
     public enum KeyCode { None = 0, Space = 32, Escape = 27, P = 112, Mouse0 = 323, Mouse1 = 324 }
@@ -40,12 +39,11 @@ namespace UnityEngine
 
     public static class Debug
     {
-        /// <summary>Where the stand-in writes logs; warnings and errors always, plain logs when verbose.</summary>
+        /// <summary>Where the stand-in writes warnings and errors; plain logs are dropped.</summary>
         internal static System.IO.TextWriter output = Console.Error;
-        internal static bool verbose;
         internal static readonly List<string> errors = new();
 
-        public static void Log(object message) { if (verbose) output.WriteLine(message); }
+        public static void Log(object message) { }
         public static void Log(object message, Object context) => Log(message);
         public static void LogWarning(object message) => output.WriteLine("Warning: " + message);
         public static void LogWarning(object message, Object context) => LogWarning(message);

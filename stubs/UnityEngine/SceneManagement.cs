@@ -8,7 +8,6 @@ namespace UnityEngine
     {
         internal readonly Task task;
         internal AsyncOperation(Task task) { this.task = task; }
-        public bool isDone => task.IsCompleted;
     }
 }
 
@@ -34,7 +33,6 @@ namespace UnityEngine.SceneManagement
     {
         public static int sceneCount => Engine.scenes.Count;
         public static Scene GetSceneAt(int index) => new Scene(Engine.scenes[index]);
-        public static Scene GetActiveScene() => new Scene(Engine.activeScene);
 
         public static AsyncOperation LoadSceneAsync(string sceneName, LoadSceneMode mode)
         {

@@ -57,8 +57,6 @@ namespace UnityEngine
             siblings.Insert(Mathf.Clamp(index, 0, siblings.Count), this);
         }
 
-        public int GetSiblingIndex() => parentValue == null ? 0 : parentValue.children.IndexOf(this);
-
         public Vector3 TransformPoint(Vector3 point)
         {
             Vector3 inParent = localRotation * Vector3.Scale(localScale, point) + localPosition;
