@@ -115,9 +115,7 @@ namespace UnityEngine
 
         static void WakeTree(GameObject go)
         {
-            if (!Awake(go)) return;
-            foreach (var c in go.components.OfType<Behaviour>().ToList()) WakeBehaviour(c);
-            foreach (var child in go.transform.children.ToList()) WakeTree(child.gameObject);
+            if (Awake(go)) ForTree(go, WakeBehaviour);
         }
 
         static void WakeBehaviour(Behaviour b)
@@ -152,7 +150,9 @@ namespace UnityEngine
 
         internal static void EnabledChanged(Behaviour b)
         {
-            if (b.gameObject.isAsset || Building || !b.awoken) { if (!b.awoken && !Building) ComponentAdded(b); return; }
+            // A component not woken yet wakes as if just added, which refuses assets and scenes being built.
+            if (!b.awoken) { ComponentAdded(b); return; }
+            if (Building) return;
             if (b.isActiveAndEnabled) WakeBehaviour(b); else DisableBehaviour(b);
         }
 
@@ -248,7 +248,7 @@ namespace UnityEngine
             }
             var source = original is Component oc ? oc.gameObject : (GameObject)(Object)original;
             var map = new Dictionary<Object, Object>();
-            var clone = Build(() =>
+            Build(() =>
             {
                 var pairs = new List<(Component, Component)>();
                 var root = CloneTree(source, map, pairs);
@@ -269,8 +269,7 @@ namespace UnityEngine
             map[source] = go;
             var st = source.transform;
             var gt = go.transform;
-            gt.localPosition = st.localPosition; gt.localRotation = st.localRotation; gt.localScale = st.localScale;
-            if (st is RectTransform sr && gt is RectTransform gr) { gr.sizeDelta = sr.sizeDelta; gr.pivot = sr.pivot; }
+            gt.CopyLocalFrom(st);
             map[st] = gt;
             foreach (var c in source.components.Skip(1))
             {

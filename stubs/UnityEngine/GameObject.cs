@@ -58,14 +58,6 @@ namespace UnityEngine
 
         public Component AddComponent(Type type)
         {
-            if (type == typeof(RectTransform))
-            {
-                var old = transform;
-                var rect = new RectTransform();
-                rect.CopyFrom(old);
-                Attach(rect);
-                return rect;
-            }
             var component = (Component)Activator.CreateInstance(type, true);
             Serializer.FillNulls(component);
             Attach(component);

@@ -70,15 +70,12 @@ namespace UnityEngine
             return new Vector3(unrotated.x / localScale.x, unrotated.y / localScale.y, unrotated.z / localScale.z);
         }
 
-        internal virtual void CopyFrom(Transform other)
+        /// <summary>Copies the local placement, as Instantiate does for each transform it clones.</summary>
+        internal virtual void CopyLocalFrom(Transform other)
         {
             localPosition = other.localPosition;
             localRotation = other.localRotation;
             localScale = other.localScale;
-            parentValue = other.parentValue;
-            if (parentValue != null) parentValue.children[parentValue.children.IndexOf(other)] = this;
-            children.AddRange(other.children);
-            foreach (var child in children) child.parentValue = this;
         }
     }
 
@@ -106,9 +103,9 @@ namespace UnityEngine
 
         public void ForceUpdateRectTransforms() { }
 
-        internal override void CopyFrom(Transform other)
+        internal override void CopyLocalFrom(Transform other)
         {
-            base.CopyFrom(other);
+            base.CopyLocalFrom(other);
             if (other is RectTransform rt)
             {
                 sizeDelta = rt.sizeDelta;
