@@ -37,7 +37,6 @@ namespace StoryExample
 
             var vs = UnityEngine.Object.FindObjectsByType<VS_Action>(FindObjectsSortMode.None).Single();
             var playing = vs.ActivateDialogue(story);
-            var root = Target.GetTarget("root").transform;
             var printed = new HashSet<TextMeshProUGUI>();
             var seen = new List<TextMeshProUGUI>();
             var typing = new HashSet<TextMeshProUGUI>();
@@ -45,7 +44,7 @@ namespace StoryExample
             while (playing.Status == UniTaskStatus.Pending && Time.time < 120f)
             {
                 Host.Tick();
-                seen.AddRange(Enumerable.Range(0, root.childCount).Select(i => root.GetChild(i).GetComponentInChildren<TextMeshProUGUI>(true)).Where(t => t != null).Except(seen).ToList());
+                seen.AddRange(StoryScenes.Texts("root").Where(t => t != null).Except(seen).ToList());
                 // A line is fully shown once the typewriter, having started, reveals past its end.
                 typing.UnionWith(seen.Where(t => t != null && t.maxVisibleCharacters <= t.text.Length));
                 foreach (var text in seen.Where(t => !printed.Contains(t) && typing.Contains(t) && (t == null || t.maxVisibleCharacters > t.text.Length)).ToList())
@@ -89,14 +88,8 @@ namespace StoryExample
 
         static string Cards()
         {
-            var ids = KamishibaiManager.Instance.GetComponentsInChildrenIds();
+            var ids = StoryScenes.CardsOnStage();
             return ids.Length == 0 ? "none" : string.Join(", ", ids);
-        }
-
-        static string[] GetComponentsInChildrenIds(this KamishibaiManager manager)
-        {
-            var t = manager.transform;
-            return Enumerable.Range(0, t.childCount).Select(i => t.GetChild(i).GetComponent<Kami>()).Where(k => k != null).Select(k => k.ID).ToArray();
         }
     }
 }

@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Linq;
 using Cysharp.Threading.Tasks;
 using TMPro;
 using UnityEngine;
@@ -41,6 +42,20 @@ namespace StoryExample
             var go = UiObject(id, parent, 800f, 600f);
             Host.Set(go.AddComponent<Target>(), "id", id);
             return go.AddComponent<T>();
+        }
+
+        /// <summary>The text of each bubble under the Target, as the screen shows it.</summary>
+        public static TextMeshProUGUI[] Texts(string target)
+        {
+            var t = Target.GetTarget(target).transform;
+            return Enumerable.Range(0, t.childCount).Select(i => t.GetChild(i).GetComponentInChildren<TextMeshProUGUI>(true)).ToArray();
+        }
+
+        /// <summary>The IDs of the cards under KamishibaiManager, back to front.</summary>
+        public static string[] CardsOnStage()
+        {
+            var t = KamishibaiManager.Instance.transform;
+            return Enumerable.Range(0, t.childCount).Select(i => t.GetChild(i).GetComponent<Kami>()).Where(k => k != null).Select(k => k.ID).ToArray();
         }
 
         static void BuildWorldMap()

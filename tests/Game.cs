@@ -42,17 +42,9 @@ public static class Game
     public static string Row(string text, string delay = "", string chara = "", string startCreate = "", string endDelete = "", string endDeleteIncluded = "", string se = "")
         => $"x,{chara},,,{text},{delay},1,{startCreate},,,0,,{endDelete},{endDeleteIncluded},,{se}";
 
-    public static TextMeshProUGUI[] Texts(string target)
-    {
-        var t = Target.GetTarget(target).transform;
-        return Enumerable.Range(0, t.childCount).Select(i => t.GetChild(i).GetComponentInChildren<TextMeshProUGUI>(true)).ToArray();
-    }
+    public static TextMeshProUGUI[] Texts(string target) => StoryScenes.Texts(target);
 
-    public static string[] Cards()
-    {
-        var t = KamishibaiManager.Instance.transform;
-        return Enumerable.Range(0, t.childCount).Select(i => t.GetChild(i).GetComponent<Kami>().ID).ToArray();
-    }
+    public static string[] Cards() => StoryScenes.CardsOnStage();
 
     /// <summary>The names of the SE objects that SoundManager is playing.</summary>
     public static string[] Sounds()
