@@ -278,14 +278,13 @@ public class DialogueManager : MonoBehaviour
                             // mid-wait also ends it.
                             if (!fasten)
                             {
-                                // Cancellation is swallowed here, but the DelayOnly and typewriter
-                                // awaits let it propagate.
                                 await UniTask.WhenAny(keyPressTcs.Task.AttachExternalCancellation(token), UniTask.WaitUntil(() => fasten, cancellationToken: token));
                             }
                         }
                         catch (OperationCanceledException)
                         {
                             // ClearAllDialogues / 再呼び出しでキャンセルされた場合は即終了
+                            throw;
                         }
 
                         break;

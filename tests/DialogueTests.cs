@@ -62,6 +62,20 @@ public class DialogueTests
     }
 
     [Fact]
+    public void Dialogue_CancelledWhileWaitingForAKey_RunsNothingOfItsNextLine()
+    {
+        var vs = Game.Start();
+        var first = vs.ActivateDialogue(Game.Story(Game.Row("wait"), Game.Row("next", startCreate: "card_dog")));
+        Host.RunFor(1f);
+        Assert.Equal("wait", Game.Texts("root").Single().text);
+        vs.ActivateDialogue(Game.Story(Game.Row("other")));
+        Host.RunFor(1f);
+        Assert.Equal(UniTaskStatus.Canceled, first.Status);
+        Assert.Empty(Game.Cards());
+        Assert.Equal("other", Game.Texts("root").Single().text);
+    }
+
+    [Fact]
     public void Dialogue_SpeedUpEndsTheKeyWait_AndEmptyLineHidesItsBubble()
     {
         var vs = Game.Start();
