@@ -118,10 +118,9 @@ public class KamishibaiManager : MonoBehaviour
         }
         id = id.Replace(" ", "").Replace("　", "");
         
-        // The old entry is removed only when its destroy callback runs, so if that hasn't happened
-        // by the Add below, Add throws on the duplicate key.
+        // Re-creating an ID replaces the old piece, removed at once as in CreateKami.
         if (kamiRegistry.ContainsKey(id))
-            DestroyKami(id);
+            DestroyKami(id, true);
         
         var go = Instantiate(kamiContainer.GetKamiData(id).gameObject, transform.position, Quaternion.identity, transform);
         var kami = go.GetComponent<Kami>();
@@ -163,7 +162,8 @@ public class KamishibaiManager : MonoBehaviour
         }
         else
         {
-            idOder.kami.onDestroyAction += () => { kamiRegistry.Remove(id); };
+            // Removes the entry only while it still holds this piece, not a newer one of the ID.
+            idOder.kami.onDestroyAction += () => { if (kamiRegistry.TryGetValue(id, out var now) && now.kami == idOder.kami) kamiRegistry.Remove(id); };
             idOder.kami.Deactivate();
         }
     }

@@ -27,7 +27,7 @@ public class CardTests
     }
 
     [Fact]
-    public void DeferredDestroy_KeepsTheIDInUseUntilTheCardIsGone()
+    public void ReCreatingALiveOrFadingID_LeavesOneRegisteredCard()
     {
         var vs = Game.Start();
         var shown = vs.KamishibaiCreateAsync("card_cat", 0);
@@ -38,15 +38,18 @@ public class CardTests
         Assert.Equal(UniTaskStatus.Succeeded, shown.Status);
         Assert.Equal(1f, KamishibaiManager.Instance.GetComponentInChildren<CanvasGroup>().alpha);
 
-        vs.KamishibaiDestroy("card_cat");
-        Assert.Equal(UniTaskStatus.Faulted, vs.KamishibaiCreateAsync("card_cat", 0).Status);
+        var again = vs.KamishibaiCreateAsync("card_cat", 0);
         Host.RunFor(0.5f);
-        var again = KamishibaiManager.Instance.CreateKamiAsync("card_cat", 0);
-        Host.RunFor(0.3f);
         Assert.Equal(UniTaskStatus.Succeeded, again.Status);
+        Assert.Equal(new[] { "card_cat" }, Game.Cards());
+
+        vs.KamishibaiDestroy("card_cat");
+        vs.KamishibaiCreate("card_cat", 0);
+        Host.RunFor(0.5f);
+        Assert.Equal(new[] { "card_cat" }, Game.Cards());
         vs.KamishibaiDestroyAll();
-        Host.RunFor(0.3f);
-        Assert.True(again.GetAwaiter().GetResult() == null);
+        Host.RunFor(0.5f);
+        Assert.Empty(Game.Cards());
     }
 
     [Fact]

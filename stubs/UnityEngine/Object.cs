@@ -19,8 +19,8 @@ namespace UnityEngine
 
         public static bool operator ==(Object a, Object b)
         {
-            bool aNull = IsNull(a), bNull = IsNull(b);
-            if (aNull || bNull) return aNull && bNull;
+            // As in Unity, two references that are not null are equal only when they are one object.
+            if (ReferenceEquals(a, null) || ReferenceEquals(b, null)) return IsNull(a) && IsNull(b);
             return ReferenceEquals(a, b);
         }
 
