@@ -68,8 +68,6 @@ namespace StoryExample
             changer.AddComponent<EventSystem>();
             changer.AddComponent<SceneChanger>();
             changer.AddComponent<CanvasGroupSwitcher>();
-            Targeted<CanvasGroup>("fade", changer.transform).alpha = 0f;
-            Targeted<CanvasGroup>("impression", changer.transform).alpha = 0f;
         }
 
         static void BuildCore()
@@ -85,6 +83,9 @@ namespace StoryExample
             foreach (var id in new[] { "dialogue", "dialogue_speedup", "dialogue_speedreset" })
                 Host.Set(new GameObject("Key_" + id).AddComponent<KeyTrigger>(), "keyId", id);
 
+            // Core is never unloaded, so a reload of WorldMap cannot copy these and take their IDs.
+            Targeted<CanvasGroup>("fade").alpha = 0f;
+            Targeted<CanvasGroup>("impression").alpha = 0f;
             Targeted<RectTransform>("root");
             Targeted<RectTransform>("choices");
 

@@ -56,6 +56,7 @@ public class StartAndSceneTests
     public void DebuggerKeyP_ReturnsToWorldMap_AndCardsGoOnSceneChange()
     {
         var vs = Game.Start();
+        var fade = Target.GetTarget("fade").GetComponent<CanvasGroup>();
         vs.KamishibaiCreate("card_room", 0);
         vs.ChangeScene("Town");
         Host.TickUntil(() => SceneChanger.Instance.GetCurrentSceneName() == "Town");
@@ -65,6 +66,11 @@ public class StartAndSceneTests
         new GameObject("Debugger").AddComponent<TestDebugger>();
         Game.Tap(KeyCode.P);
         Assert.True(Host.TickUntil(() => SceneChanger.Instance.GetCurrentSceneName() == "WorldMap", 600));
+        Assert.True(Host.TickUntil(() => fade.alpha == 0f, 600));
+
+        new GameObject("Events").AddComponent<EventUtility>().SceneChange("Town");
+        Assert.True(Host.TickUntil(() => fade.alpha == 1f, 600));
+        Assert.True(Host.TickUntil(() => SceneChanger.Instance.GetCurrentSceneName() == "Town" && fade.alpha == 0f, 600));
     }
 }
 
