@@ -116,10 +116,11 @@ public class SaveLoadTests
         Assert.Equal((40, 1), (data.Impression, data.CheckPointIndex));
         Assert.True(vs.CheckEventID("met"));
 
-        Assert.False(SaveLoadTrigger.RaiseLoad(7));
-        Assert.Equal(40, LocalParameter.instance.LocalParameterData.Impression);
         var set = new SaveLoadDataSet<NamingManager.NamingData>("probe", new NamingManager.NamingData { playerName = "A" });
         set.afterLoad += () => afterLoads++;
+        set.Data.playerName = "B";
+        Assert.False(SaveLoadTrigger.RaiseLoad(7));
+        Assert.Equal(("A", 40), (set.Data.playerName, LocalParameter.instance.LocalParameterData.Impression));
         set.Data.playerName = "B";
         SaveLoadTrigger.RaiseLoadDefault();
         Assert.Equal("A", set.Data.playerName);

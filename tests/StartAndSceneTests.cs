@@ -18,7 +18,7 @@ public class StartAndSceneTests
         });
 
         Assert.Equal(new[] { "WorldMap", "Core" }, new[] { SceneManager.GetSceneAt(0).name, SceneManager.GetSceneAt(1).name });
-        Assert.NotNull(TimeScaleManager.Instance);
+        Assert.NotNull(Game.Find<TimeScaleManager>());
         Assert.NotNull(KamishibaiManager.Instance);
         Assert.NotNull(LogManager.Instance);
         Assert.Equal(0.2f, SoundManager.Instance.GetVolume(SoundManager.VolumeType.Master));

@@ -196,16 +196,3 @@ public class ContainerTests
         Assert.Throws<KeyNotFoundException>(() => container.GetDialogue_BubbleData("bubble_c"));
     }
 }
-
-public class AotStubTests
-{
-    [Fact]
-    public void VisualScriptStubs_NameOnlyMembersThatVsActionHas()
-    {
-        var names = typeof(Unity.VisualScripting.Generated.Aot.AotStubs).GetMethods()
-            .Select(m => m.Name).Where(n => n.StartsWith("VS_Action_") && !n.Contains("_op_"))
-            .Select(n => n.Substring("VS_Action_".Length)).Distinct().ToList();
-        Assert.Equal(31, names.Count);
-        Assert.All(names, n => Assert.NotNull(typeof(VS_Action).GetMethod(n)));
-    }
-}

@@ -46,7 +46,6 @@ namespace UnityEngine.EventSystems
         public static EventSystem current { get; set; }
 
         void OnEnable() { current ??= this; }
-        void OnDisable() { }
         void OnDestroy() { if (current == this) current = null; }
     }
 }

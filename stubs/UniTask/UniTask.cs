@@ -42,7 +42,6 @@ namespace Cysharp.Threading.Tasks
 
         public static UniTask Yield() => Frames(() => true, default);
         public static UniTask Yield(CancellationToken cancellationToken) => Frames(() => true, cancellationToken);
-        public static UniTask Yield(PlayerLoopTiming timing, CancellationToken cancellationToken = default) => Frames(() => true, cancellationToken);
         public static UniTask NextFrame(CancellationToken cancellationToken = default) => Frames(() => true, cancellationToken);
 
         public static UniTask Delay(TimeSpan delayTimeSpan, bool ignoreTimeScale = false, PlayerLoopTiming delayTiming = PlayerLoopTiming.Update, CancellationToken cancellationToken = default)

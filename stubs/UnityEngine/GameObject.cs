@@ -39,7 +39,6 @@ namespace UnityEngine
         public Transform transform => (Transform)components[0];
         public GameObject gameObject => this;
         public string tag { get; set; } = "Untagged";
-        public bool activeSelf => activeSelfValue;
         public bool activeInHierarchy => !destroyed && activeSelfValue && (transform.parent == null || transform.parent.gameObject.activeInHierarchy);
         public Scene scene => new Scene(Root.sceneData);
         internal GameObject Root => transform.parent == null ? this : transform.parent.gameObject.Root;
