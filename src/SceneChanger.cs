@@ -26,7 +26,8 @@ public class SceneChanger : MonoBehaviour
 
     // シーン遷移中に操作を無効化するために使うキャッシュ
     private EventSystem cachedEventSystem;
-    private bool previousEventSystemState;
+    // On until a transition saves the real state, so a step failing before the lock keeps input.
+    private bool previousEventSystemState = true;
 
     /// <summary>
     /// Returns true only for the instance that becomes the singleton, so Awake skips
@@ -71,8 +72,8 @@ public class SceneChanger : MonoBehaviour
                          ? onChangeUIs
                          : DefaultUiIds;
 
-        // The finally clears the flag even when a step throws, so a failed transition does not
-        // block every later one.
+        // A step that throws still fades the UI out and gives input back, and the finally clears
+        // the flag, so a failed transition does not block every later one.
         try
         {
             // Callbacks fire in order: before the fade, after all non-Core scenes unload, and
@@ -87,6 +88,11 @@ public class SceneChanger : MonoBehaviour
             await LoadSceneIfNeeded(sceneName);
             onAfterUnloaded?.Invoke();
             await AfterSceneChange(uiIds);
+        }
+        catch
+        {
+            await AfterSceneChange(uiIds);
+            throw;
         }
         finally
         {

@@ -53,6 +53,22 @@ public class StartAndSceneTests
     }
 
     [Fact]
+    public void ChangeScene_ThatFails_GivesTheScreenAndInputBack()
+    {
+        Game.Start();
+        var fade = Target.GetTarget("fade").GetComponent<CanvasGroup>();
+        var failing = SceneChanger.Instance.ChangeSceneAsync("Nowhere");
+        Assert.True(Host.TickUntil(() => failing.Status != UniTaskStatus.Pending, 600));
+        Assert.Equal(UniTaskStatus.Faulted, failing.Status);
+        Assert.Equal(0f, fade.alpha);
+        Assert.True(EventSystem.current.enabled);
+
+        var change = SceneChanger.Instance.ChangeSceneAsync("Town");
+        Assert.True(Host.TickUntil(() => change.Status == UniTaskStatus.Succeeded, 600));
+        Assert.Equal("Town", SceneChanger.Instance.GetCurrentSceneName());
+    }
+
+    [Fact]
     public void DebuggerKeyP_ReturnsToWorldMap_AndCardsGoOnSceneChange()
     {
         var vs = Game.Start();

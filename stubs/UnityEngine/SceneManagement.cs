@@ -1,5 +1,6 @@
 // Stand-in for Unity's SceneManager: scenes that the host registered by name, loaded additively
-// and unloaded on a later frame; DontDestroyOnLoad objects are in no counted scene.
+// and unloaded on a later frame (an unknown name logs an error and gives null); DontDestroyOnLoad
+// objects are in no counted scene.
 using System.Threading.Tasks;
 
 namespace UnityEngine
@@ -37,6 +38,12 @@ namespace UnityEngine.SceneManagement
         public static AsyncOperation LoadSceneAsync(string sceneName, LoadSceneMode mode)
         {
             if (mode == LoadSceneMode.Single) throw new System.NotSupportedException("The scripts load scenes additively.");
+            // Like Unity: a scene not in the build logs an error and gives no operation.
+            if (!Engine.sceneBuilders.ContainsKey(sceneName))
+            {
+                Debug.LogError($"Scene '{sceneName}' couldn't be loaded because it has not been added to the build settings.");
+                return null;
+            }
             return new AsyncOperation(Engine.LoadSceneLater(sceneName));
         }
 
