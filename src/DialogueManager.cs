@@ -117,6 +117,10 @@ public class DialogueManager : MonoBehaviour
         // 負の値を返す … 呼び出し側で時間制限切れなどを識別
         // 0 … datas.Length（=set.Count）-1 を返す … クリックで選択された index
         var choiceTcs = new UniTaskCompletionSource<int>();
+        // ClearAllDialogues (a scene unload, a new ActivateDialogue) cancels the menu with its
+        // buttons.
+        dialogueCts ??= new CancellationTokenSource();
+        var token = dialogueCts.Token;
 
         // ── ボタンを生成して表示する ────────────────────────────
         string target = diaSetChoices.Target;
@@ -128,7 +132,7 @@ public class DialogueManager : MonoBehaviour
         for (int i = 0; i < datas.Count; i++)
         {
             // A 0.2 s pause before each button staggers their appearance.
-            await UniTask.WaitForSeconds(0.2f);
+            await UniTask.WaitForSeconds(0.2f, cancellationToken: token);
             DialogueData_Choice data = datas[i];
             string bubbleId = string.IsNullOrEmpty(diaSetChoices.BubbleID) ? "bubble_choice_float" : diaSetChoices.BubbleID;
             GameObject bubble = CreateBubble(bubbleId, parent);
@@ -148,7 +152,7 @@ public class DialogueManager : MonoBehaviour
 
             // One frame is waited so TextMeshPro can lay out the text before the fitter measures
             // it.
-            await UniTask.Yield();
+            await UniTask.Yield(token);
             fit.FitToChildren();
 
             // ── Button コンポーネントが存在すれば onClick にクリックハンドラを登録 ──
@@ -170,7 +174,7 @@ public class DialogueManager : MonoBehaviour
         if (diaSetChoices.HasTimeLimit) ExpireChoices(diaSetChoices.TimeLimit, choiceTcs).Forget();
 
         // ── ここで UniTask が完了するまで監視 ──────────────────
-        int retVal = await choiceTcs.Task;
+        int retVal = await choiceTcs.Task.AttachExternalCancellation(token);
         // Every bubble is cleared once a choice is made, including bubbles from other lines.
         ClearAllDialoguesInternal();
         return retVal;
@@ -243,7 +247,7 @@ public class DialogueManager : MonoBehaviour
                     bubble.SetActive(false);
                 }
                 // Layout must settle for one frame before FitToChildren.
-                await UniTask.Yield();
+                await UniTask.Yield(token);
                 fit.FitToChildren();
                 if (!string.IsNullOrEmpty(data.se_id)) { SoundManager.Instance.PlaySe(data.se_id); }
                 if (arrow != null)

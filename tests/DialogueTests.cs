@@ -62,7 +62,7 @@ public class DialogueTests
     }
 
     [Fact]
-    public void Dialogue_CancelledWhileWaitingForAKey_RunsNothingOfItsNextLine()
+    public void Dialogue_CancelledWhileItWaits_RunsNothingMoreOfIt()
     {
         var vs = Game.Start();
         var first = vs.ActivateDialogue(Game.Story(Game.Row("wait"), Game.Row("next", startCreate: "card_dog")));
@@ -73,6 +73,12 @@ public class DialogueTests
         Assert.Equal(UniTaskStatus.Canceled, first.Status);
         Assert.Empty(Game.Cards());
         Assert.Equal("other", Game.Texts("root").Single().text);
+
+        var cut = vs.ActivateDialogue(Game.Story(Game.Row("door", se: "se_door")));
+        DialogueManager.Instance.ClearAllDialogues();
+        Host.Tick(2);
+        Assert.Equal(UniTaskStatus.Canceled, cut.Status);
+        Assert.DoesNotContain("SE_se_door", Game.Sounds());
     }
 
     [Fact]
@@ -121,6 +127,18 @@ public class ChoiceTests
         Host.Tick();
         Assert.Equal(UniTaskStatus.Succeeded, choosing.Status);
         Assert.Equal(2, vs.GetChoiceResult());
+        Assert.Empty(Game.Texts("choices"));
+    }
+
+    [Fact]
+    public void Choice_ClearedWhileShown_EndsCancelled_AndShowsNoMoreButtons()
+    {
+        var vs = Game.Start();
+        var choosing = vs.ActivateDialogueChoices(Choices(new[] { false, false, false }, "a", "b", "c"));
+        Host.RunFor(0.3f);
+        DialogueManager.Instance.ClearAllDialogues();
+        Host.RunFor(1f);
+        Assert.Equal(UniTaskStatus.Canceled, choosing.Status);
         Assert.Empty(Game.Texts("choices"));
     }
 
