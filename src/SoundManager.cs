@@ -43,6 +43,8 @@ public class SoundManager : MonoBehaviour
 
     // 重複して再生されている SE ソースを管理するリスト
     private readonly List<AudioSource> seSources = new List<AudioSource>();
+    // BGM sources fading out to stop; PlayBgm of the playing clip takes one back.
+    private readonly HashSet<AudioSource> stoppingBgmSources = new HashSet<AudioSource>();
 
     void Awake()
     {
@@ -137,9 +139,13 @@ public class SoundManager : MonoBehaviour
         var clip = audioClipContainer.GetClip(clipID);
         if (clip == null) return;
         var src = (track == BgmTrack.BackGround) ? bgmBackgroundSource : bgmMusicSource;
-        // Same clip already playing on this track: keep it going rather than restarting.
+        // Same clip already playing on this track: keep it going rather than restarting, and
+        // cancel a fade-out to stop.
         if (src.isPlaying && src.clip == clip)
+        {
+            stoppingBgmSources.Remove(src);
             return;
+        }
 
         if (src.isPlaying)
             FadeOutAndPlayNewBgm(src, clip).Forget();
@@ -160,13 +166,14 @@ public class SoundManager : MonoBehaviour
 
 
     /// <summary>
-    /// While this runs, new volume settings are overwritten each frame by the lerp; after Stop the
-    /// volume captured at the start is restored.
+    /// While this runs, new volume settings are overwritten each frame by the lerp; after Stop, or
+    /// when PlayBgm cancels the stop, the volume captured at the start is restored.
     /// </summary>
     private async UniTask FadeOutBgmAndStop(AudioSource src)
     {
         float startVol = src.volume;
         float t = 0f;
+        stoppingBgmSources.Add(src);
         while (t < bgmFadeDuration)
         {
             // t can pass bgmFadeDuration on the last frame; Lerp clamps the ratio so volume ends
@@ -174,7 +181,13 @@ public class SoundManager : MonoBehaviour
             t += Time.deltaTime;
             src.volume = Mathf.Lerp(startVol, 0f, t / bgmFadeDuration);
             await UniTask.Yield();
+            if (!stoppingBgmSources.Contains(src))
+            {
+                src.volume = startVol;
+                return;
+            }
         }
+        stoppingBgmSources.Remove(src);
         src.Stop();
         src.volume = startVol; // 元に戻しておく
     }

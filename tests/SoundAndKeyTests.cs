@@ -35,6 +35,13 @@ public class SoundTests
         Host.RunFor(1.1f);
         Assert.Equal((false, 0.375f), (track.isPlaying, track.volume));
         Assert.False(Tracks()[1].isPlaying);
+
+        vs.PlayBgmBg("bgm_town", SoundManager.BgmTrack.BackGround);
+        vs.StopBgm(SoundManager.BgmTrack.BackGround);
+        Host.RunFor(0.5f);
+        vs.PlayBgmBg("bgm_town", SoundManager.BgmTrack.BackGround);
+        Host.RunFor(1f);
+        Assert.Equal((true, 0.375f), (track.isPlaying, track.volume));
     }
 
     [Fact]
