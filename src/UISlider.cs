@@ -124,7 +124,8 @@ public sealed class UiSlider : MonoBehaviour
     {
         Debug.Log($"uiAnime:{value}");
 
-        // A zero change plays no animation.
+        // A zero change, or no Animator assigned, plays no animation.
+        if (animator == null) return;
         if (value > 0)
         {
             animator.Play("Plus");

@@ -93,6 +93,11 @@ public class ParameterTests
         Assert.Equal("70", label.GetComponent<TextMeshProUGUI>().text);
         Assert.True(animator.GetCurrentAnimatorStateInfo(0).IsName("Minus"));
 
+        // The Animator is optional: without it the pointer still moves.
+        Host.Set(slider, "animator", null);
+        vs.SetParameter(LocalParameterTypes.Impression, ModParameterTypes.Add, 5);
+        Host.RunFor(0.9f);
+        Assert.Equal(-98f, pointer.anchoredPosition.x, 3);
     }
 }
 
