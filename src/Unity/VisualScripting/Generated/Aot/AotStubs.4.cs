@@ -423,6 +423,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_Vector3_op_UnaryNegation()
         {
             UnityEngine.Vector3 arg0 = default(UnityEngine.Vector3);
+            UnityEngine.Vector3 o0 = -arg0;
             var ctor0 = new StaticFunctionInvoker<UnityEngine.Vector3, UnityEngine.Vector3>(null);
             ctor0.Invoke(null, arg0);
             ctor0.Invoke(null);
@@ -587,6 +588,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_Vector2_op_UnaryNegation()
         {
             UnityEngine.Vector2 arg0 = default(UnityEngine.Vector2);
+            UnityEngine.Vector2 o0 = -arg0;
             var ctor0 = new StaticFunctionInvoker<UnityEngine.Vector2, UnityEngine.Vector2>(null);
             ctor0.Invoke(null, arg0);
             ctor0.Invoke(null);

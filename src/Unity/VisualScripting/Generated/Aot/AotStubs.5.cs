@@ -165,6 +165,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_Vector4_op_UnaryNegation()
         {
             var a = default(UnityEngine.Vector4);
+            var c = -a;
 
             // Negation flips the sign of every component, w included. For example, (1, -2, 3, 0)
             // becomes (-1, 2, -3, 0). The invoker takes one operand, so it has two type arguments,
