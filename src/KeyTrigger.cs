@@ -54,9 +54,8 @@ public class KeyTrigger : MonoBehaviour
         }
 
         registry.Add(keyId, this);
-        // The scene-unload handler is never removed, so it stays subscribed after this component
-        // is destroyed.
-        SceneChanger.Instance.onAfterUnloaded += () => Search(tag);
+        // The scene-unload handler is removed again in OnDestroy.
+        SceneChanger.Instance.onAfterUnloaded += SearchTag;
         Search(tag);
 
     }
@@ -71,6 +70,7 @@ public class KeyTrigger : MonoBehaviour
         if (registry.TryGetValue(keyId, out var existing) && existing == this)
         {
             registry.Remove(keyId);
+            SceneChanger.Instance.onAfterUnloaded -= SearchTag;
         }
     }
     /// <summary>
@@ -92,6 +92,8 @@ public class KeyTrigger : MonoBehaviour
     /// 登録済みのキー情報を keyId から取得します。見つからなければ false。
     /// </summary>
     public static bool TryGet(string id, out KeyTrigger trigger) => registry.TryGetValue(id, out trigger);
+
+    void SearchTag() => Search(tag);
 
     /// <summary>
     /// Sets reject while any object carrying the given tag exists in the current scene, so UseKey

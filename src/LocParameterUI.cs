@@ -12,10 +12,13 @@ public class LocParameterUI : MonoBehaviour
 
     void Start()
     {
-        // The handler is never removed, so it keeps running on ReloadUI after this UI is
-        // destroyed.
-        LocalParameter.instance.onDataChanged += () => { ReloadUI(); };
+        // The handler is removed again in OnDestroy.
+        LocalParameter.instance.onDataChanged += ReloadUI;
         ReloadUI();
+    }
+    void OnDestroy()
+    {
+        LocalParameter.instance.onDataChanged -= ReloadUI;
     }
     void ReloadUI()
     {

@@ -124,10 +124,10 @@ public sealed class SaveLoadDataSet<T> : IDisposable where T : class
         var type = typeof(T);
         if (!_cachedFields.TryGetValue(type, out var fields))
         {
-            // Matches Unity's own rule: public fields plus fields marked with SerializeField.
-            // Fields declared on base classes are not included.
+            // Matches Unity's own rule: public fields plus fields marked with SerializeField, none
+            // marked NonSerialized. Fields declared on base classes are not included.
             fields = type.GetFields(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance)
-                         .Where(f => f.IsPublic || f.IsDefined(typeof(SerializeField), inherit: false))
+                         .Where(f => (f.IsPublic || f.IsDefined(typeof(SerializeField), inherit: false)) && !f.IsDefined(typeof(NonSerializedAttribute), inherit: false))
                          .ToArray();
             _cachedFields[type] = fields;
         }
