@@ -69,8 +69,8 @@ public class DialogueSet : DialogueSet_Abs
             int idx = 0; // カレント列インデックス
 
             // その他フィールド
-            string textSelect = v[idx++];
-            string textForDialogue = v[idx++];
+            string charaId = v[idx++];
+            string targetId = v[idx++];
             // An empty angle column becomes -1; a non-numeric one throws and aborts the whole
             // load.
             int arrowAngle = string.IsNullOrEmpty(v[idx++]) ? -1 : int.Parse(v[idx - 1]);
@@ -98,8 +98,8 @@ public class DialogueSet : DialogueSet_Abs
             string seID = v[idx++];
             var data = new DialogueData
             {
-                charaId = textSelect,
-                targetId = textForDialogue,
+                charaId = charaId,
+                targetId = targetId,
                 arrowAngle = arrowAngle,
                 Text = text,
                 Type = type,
