@@ -16,18 +16,18 @@ public class KeyBoardInput : MonoBehaviour
         CatchLongInput(KeyCode.Mouse0, "dialogue_speedup", "dialogue_speedreset", 0.35f);
     }
     
-    private void CatchInput(KeyCode key, string triggetKey, bool getKey = false)
+    private void CatchInput(KeyCode key, string triggerKey, bool getKey = false)
     {
         KeyTrigger trigger = null;
         if (!getKey)
         {
             if (Input.GetKeyDown(key))
-                KeyTrigger.TryGet(triggetKey, out trigger);
+                KeyTrigger.TryGet(triggerKey, out trigger);
         }
         else
         {
             if (Input.GetKey(key))
-                KeyTrigger.TryGet(triggetKey, out trigger);
+                KeyTrigger.TryGet(triggerKey, out trigger);
         }
         
         if (trigger != null)
@@ -42,7 +42,7 @@ public class KeyBoardInput : MonoBehaviour
             trigger.UseKey();
     }
 
-    private void CatchLongInput(KeyCode key, string triggetKey_onpress, string triggetKey_onrelease, float timer)
+    private void CatchLongInput(KeyCode key, string triggerKey_onpress, string triggerKey_onrelease, float timer)
     {
         if (Input.GetKeyDown(key))
         {
@@ -60,7 +60,7 @@ public class KeyBoardInput : MonoBehaviour
 
             if (holdDurations[key] >= timer)
             {
-                if (KeyTrigger.TryGet(triggetKey_onpress, out var trigger) && trigger != null)
+                if (KeyTrigger.TryGet(triggerKey_onpress, out var trigger) && trigger != null)
                     trigger.UseKey();
                 
                 // Negative infinity keeps the total below the threshold, so speed-up fires once
@@ -72,7 +72,7 @@ public class KeyBoardInput : MonoBehaviour
         if (Input.GetKeyUp(key))
         {
             holdDurations.Remove(key);
-            if (KeyTrigger.TryGet(triggetKey_onrelease, out var trigger) && trigger != null)
+            if (KeyTrigger.TryGet(triggerKey_onrelease, out var trigger) && trigger != null)
                 trigger.UseKey();
         }
     }
