@@ -33,14 +33,14 @@ public class Kami_Spwner : MonoBehaviour
         if (spawnRandomInterval && Random.Range(0, no_ui_prob) == 0)
             return;
         
-        KamishibaiManager.Instance.CreateKamiForSpawner(GetRnadomKami(), 15, GetRandomPosition(transform.position, min_range, max_range), delay);
+        KamishibaiManager.Instance.CreateKamiForSpawner(GetRandomKami(), 15, GetRandomPosition(transform.position, min_range, max_range), delay);
     }
     
     /// <summary>
     /// Never picks the same index twice in a row when there are two or more IDs. lastIndex starts
     /// at 0, so the first pick is never index 0.
     /// </summary>
-    private string GetRnadomKami()
+    private string GetRandomKami()
     {
         if (kami_ids == null || kami_ids.Count == 0)
         {
