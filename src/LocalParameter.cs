@@ -65,7 +65,7 @@ public class LocalParameter : MonoBehaviour
     }
     void LogCheck(LocalParameterTypes type)
     {
-        int value = type == LocalParameterTypes.CheckPointIndex ? localParameterData.CheckPointIndex : GetParamterValue(type);
+        int value = type == LocalParameterTypes.CheckPointIndex ? localParameterData.CheckPointIndex : GetParameterValue(type);
         LogManager.Instance?.InstantiateLog($"{type} : {value}");
     }
     #region パラメータ関数
@@ -101,12 +101,11 @@ public class LocalParameter : MonoBehaviour
         switch (types)
         {
             case LocalParameterTypes.Impression:
-                int temp = localParameterData.Impression;
-                int result = Result(modTypes, localParameterData.Impression, value);
-                localParameterData.Impression = result;
+                int previousImpression = localParameterData.Impression;
+                localParameterData.Impression = Result(modTypes, localParameterData.Impression, value);
                 // Reports the actual change after clamping, e.g. impression 95 plus 10 clamps to
                 // 100 and reports +5.
-                if (checkLog) onImpressionChanged?.Invoke(localParameterData.Impression - temp);
+                if (checkLog) onImpressionChanged?.Invoke(localParameterData.Impression - previousImpression);
                 break;
             case LocalParameterTypes.GoalImpression:
                 localParameterData.GoalImpression = Result(modTypes, localParameterData.GoalImpression, value);
@@ -163,10 +162,10 @@ public class LocalParameter : MonoBehaviour
     public bool CompareParameter(CheckParameterTypes checkTypes, LocalParameterTypes typesA, LocalParameterTypes typesB)
     {
         // 値を取得
-        var aValue = GetParamterValue(typesA);
+        var aValue = GetParameterValue(typesA);
         // Types other than Impression and GoalImpression read as 0, so comparing two of them with
         // Equal is true.
-        var bValue = GetParamterValue(typesB);
+        var bValue = GetParameterValue(typesB);
 
         // 判定処理
         return checkTypes switch
@@ -182,7 +181,7 @@ public class LocalParameter : MonoBehaviour
     }
     #region 比較処理
     //①LocalParamterTypeからデータ変換し、それをint型として返す。
-    private int GetParamterValue(LocalParameterTypes type)
+    private int GetParameterValue(LocalParameterTypes type)
     {
         return type switch
         {
