@@ -276,19 +276,12 @@ public class DialogueManager : MonoBehaviour
                         // A fresh source for each line makes a key press before this point do
                         // nothing here.
                         keyPressTcs = new UniTaskCompletionSource<bool>();
-                        try
-                        {
-                            // In fast mode the key wait is skipped, and turning fast mode on
-                            // mid-wait also ends it.
-                            if (!fasten)
-                            {
-                                await UniTask.WhenAny(keyPressTcs.Task.AttachExternalCancellation(token), UniTask.WaitUntil(() => fasten, cancellationToken: token));
-                            }
-                        }
-                        catch (OperationCanceledException)
+                        // In fast mode the key wait is skipped, and turning fast mode on
+                        // mid-wait also ends it.
+                        if (!fasten)
                         {
                             // ClearAllDialogues / 再呼び出しでキャンセルされた場合は即終了
-                            throw;
+                            await UniTask.WhenAny(keyPressTcs.Task.AttachExternalCancellation(token), UniTask.WaitUntil(() => fasten, cancellationToken: token));
                         }
 
                         break;
