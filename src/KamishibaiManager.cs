@@ -9,16 +9,16 @@ using UnityEngine;
 /// </summary>
 public class KamishibaiManager : MonoBehaviour
 {
-    private Dictionary<string, IdOder> kamiRegistry = new();
+    private Dictionary<string, IdOrder> kamiRegistry = new();
     public static KamishibaiManager Instance { get; private set; }
     private KamiContainer kamiContainer;
     
-    public struct IdOder
+    public struct IdOrder
     {
         public int order;
         public GameObject kamiGo;
         public Kami kami;
-        public IdOder(int order, GameObject kamiGo, Kami kami)
+        public IdOrder(int order, GameObject kamiGo, Kami kami)
         {
             this.order = order;
             this.kamiGo = kamiGo;
@@ -100,7 +100,7 @@ public class KamishibaiManager : MonoBehaviour
         kami.Activate();
         
         //register
-        kamiRegistry.Add(id, new IdOder(order, go, kami));
+        kamiRegistry.Add(id, new IdOrder(order, go, kami));
         
         //Sort
         SortChildrenByOrder();
@@ -126,7 +126,7 @@ public class KamishibaiManager : MonoBehaviour
         var kami = go.GetComponent<Kami>();
         
         //register
-        kamiRegistry.Add(id, new IdOder(order, go, kami));
+        kamiRegistry.Add(id, new IdOrder(order, go, kami));
         
         //Sort
         SortChildrenByOrder();
@@ -147,7 +147,7 @@ public class KamishibaiManager : MonoBehaviour
         }
         id = id.Replace(" ", "").Replace("　", "");
         
-        if (!kamiRegistry.TryGetValue(id, out var idOder))
+        if (!kamiRegistry.TryGetValue(id, out var idOrder))
         {
             Debug.LogWarning($"[KamishibaiManager] No Kami with ID '{id}' found to destroy.");
             return;
@@ -158,13 +158,13 @@ public class KamishibaiManager : MonoBehaviour
         if (destroyImmediate)
         {
             kamiRegistry.Remove(id);
-            idOder.kami.Deactivate();
+            idOrder.kami.Deactivate();
         }
         else
         {
             // Removes the entry only while it still holds this piece, not a newer one of the ID.
-            idOder.kami.onDestroyAction += () => { if (kamiRegistry.TryGetValue(id, out var now) && now.kami == idOder.kami) kamiRegistry.Remove(id); };
-            idOder.kami.Deactivate();
+            idOrder.kami.onDestroyAction += () => { if (kamiRegistry.TryGetValue(id, out var now) && now.kami == idOrder.kami) kamiRegistry.Remove(id); };
+            idOrder.kami.Deactivate();
         }
     }
 
@@ -191,9 +191,9 @@ public class KamishibaiManager : MonoBehaviour
     
         foreach (var key in targetKeys)
         {
-            var idOder = kamiRegistry[key];
+            var idOrder = kamiRegistry[key];
             kamiRegistry.Remove(key);
-            idOder.kami.Deactivate();
+            idOrder.kami.Deactivate();
         }
     }
     
