@@ -30,7 +30,7 @@ public class DialogueSet_Choices : DialogueSet_Abs
     {
         if (!hasBoolSeeds)
         {
-            seeds = AsignChoices(name, dialogues_choices.Count);
+            seeds = AssignChoices(name, dialogues_choices.Count);
             hasBoolSeeds = true;
         }
     }
@@ -38,7 +38,7 @@ public class DialogueSet_Choices : DialogueSet_Abs
     /// <summary>
     /// Each entry is an independent 50% coin flip from Unity's Random.
     /// </summary>
-    private bool[] AsignChoices(string id, int count)
+    private bool[] AssignChoices(string id, int count)
     {
         bool[] choices = new bool[count];
         for (int i = 0; i < count; i++)
