@@ -22,17 +22,17 @@ public class LocParameterUI : MonoBehaviour
     }
     void ReloadUI()
     {
-        var temp = LocalParameter.instance.LocalParameterData;
+        var data = LocalParameter.instance.LocalParameterData;
 
         // Types other than Impression and GoalImpression leave the text unchanged.
         switch (LocalParameterTypes)
         {
 
             case LocalParameterTypes.Impression:
-                textUi.text = temp.Impression.ToString();
+                textUi.text = data.Impression.ToString();
                 break;
             case LocalParameterTypes.GoalImpression:
-                textUi.text = temp.GoalImpression.ToString();
+                textUi.text = data.GoalImpression.ToString();
                 break;
 
 
