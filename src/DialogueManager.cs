@@ -406,11 +406,11 @@ public class DialogueManager : MonoBehaviour
         {
             Debug.LogError($"{id}:has no monobehaviour");
         }
-        var prefab = UnityEngine.Object.Instantiate(original, parent);
-        activeBubbles.Add(prefab);
+        var bubble = UnityEngine.Object.Instantiate(original, parent);
+        activeBubbles.Add(bubble);
         // Each new bubble is placed at its parent's anchor.
-        prefab.GetComponent<RectTransform>().anchoredPosition = Vector2.zero;
-        return prefab;
+        bubble.GetComponent<RectTransform>().anchoredPosition = Vector2.zero;
+        return bubble;
     }
     #endregion
 
