@@ -174,8 +174,7 @@ public sealed class UiSlider : MonoBehaviour
     /// </summary>
     private async UniTask MovePointerAsync(float destX, CancellationToken ct)
     {
-        var rect   = pointer;
-        float startX = rect.anchoredPosition.x;
+        float startX = pointer.anchoredPosition.x;
         float t      = 0f;
 
         // This delay uses scaled time (ignoreTimeScale false), while the slide below uses unscaled
@@ -192,13 +191,13 @@ public sealed class UiSlider : MonoBehaviour
             float ratio = t / transitionDuration;
             float x = Mathf.Lerp(startX, destX, ratio);
 
-            rect.anchoredPosition = new Vector2(x, rect.anchoredPosition.y);
+            pointer.anchoredPosition = new Vector2(x, pointer.anchoredPosition.y);
 
             // Throws when cancelled, which ends the task without the final snap.
             await UniTask.Yield(ct);       // 1 フレーム待機
         }
 
-        rect.anchoredPosition = new Vector2(destX, rect.anchoredPosition.y);
+        pointer.anchoredPosition = new Vector2(destX, pointer.anchoredPosition.y);
     }
     
     public static Color AddHue01(Color c, float deltaHue01)
